@@ -3,15 +3,11 @@ using PluginPile.Sorting;
 
 public class SortingBaseTests
 {
-    private static PKM Pk(Species species, byte form = 0) => new() { Species = (ushort)species, Form = form };
+    internal static PKM Pk(Species species, byte form = 0) => new() { Species = (ushort)species, Form = form };
 
-    private static string[] Sort(Func<PKM, IComparable>[] keys, params PKM[] pkms)
-    {
-        var ordered = pkms.OrderBy(keys[0]);
-        foreach (var key in keys.Skip(1))
-            ordered = ordered.ThenBy(key);
-        return [.. ordered.Select(pk => $"{(Species)pk.Species}:{pk.Form}")];
-    }
+    internal static string Describe(PKM pk) => pk.Species == 0 ? "-" : $"{(Species)pk.Species}:{pk.Form}";
+
+    private static string[] Sort(Func<PKM, IComparable>[] keys, params PKM[] pkms) => [.. pkms.OrderByCustom(keys).Select(Describe)];
 
     [Fact]
     public void BareEntryTakesEveryForm() =>
