@@ -15,12 +15,14 @@ public class SortingBaseTests
             Sort(Gen4Sinnoh.GetDPSortFunctions(), Pk(Species.Riolu), Pk(Species.Unown, 5), Pk(Species.Snorlax)));
 
     [Fact]
-    public void PinnedFormAndRangeEndAreKept()
+    public void PinnedFormRangeEndAndSetOfFormsAreKept()
     {
         Assert.Equal(["Pichu:0", "Raichu:1", "Grubbin:0", "Raichu:0"],
             Sort(Gen7Alola.GetSMSortFunctions(), Pk(Species.Raichu), Pk(Species.Pichu), Pk(Species.Raichu, 1), Pk(Species.Grubbin)));
         Assert.Equal(["Psyduck:0", "Burmy:2", "Wormadam:0"],
             Sort(Gen4Sinnoh.GetDPSortFunctions(), Pk(Species.Wormadam), Pk(Species.Burmy, 2), Pk(Species.Psyduck)));
+        Assert.Equal(["Sobble:0", "Meowth:0", "Meowth:2", "Meowth:1"],
+            Sort(Gen8Galar.GetGalarDexSortFunctions(), Pk(Species.Meowth, 1), Pk(Species.Meowth, 2), Pk(Species.Meowth), Pk(Species.Sobble)));
     }
 
     [Fact]
