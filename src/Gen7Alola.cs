@@ -328,12 +328,12 @@ internal class Gen7Alola : SortingBase
 
     /// <summary>
     /// Poni grows to 130 entries in this version and ends with Tapu Fini. Rattata and Raticate are
-    /// bare numbers here, while the other Ultra Sun/Ultra Moon catalogues give them (n, 1). Form
-    /// data is therefore set per catalogue, not per species.
+    /// (n, 1) here, as in the other Ultra Sun/Ultra Moon catalogues. Form data is still set per
+    /// catalogue, not per species.
     /// </summary>
     private static readonly Dictionary<Species, PositionForms> USUMPoniDex = new()
     {
-        {Species.Pikipek, 1}, {Species.Trumbeak, 2}, {Species.Toucannon, 3}, {Species.Yungoos, 4}, {Species.Gumshoos, 5}, {Species.Rattata, 6}, {Species.Raticate, 7}, {Species.Buneary, 8},
+        {Species.Pikipek, 1}, {Species.Trumbeak, 2}, {Species.Toucannon, 3}, {Species.Yungoos, 4}, {Species.Gumshoos, 5}, {Species.Rattata, (6, 1)}, {Species.Raticate, (7, 1)}, {Species.Buneary, 8},
         {Species.Lopunny, 9}, {Species.Inkay, 10}, {Species.Malamar, 11}, {Species.Zorua, 12}, {Species.Zoroark, 13}, {Species.Furfrou, (14, 0..9)}, {Species.Happiny, 15}, {Species.Chansey, 16},
         {Species.Blissey, 17}, {Species.Wingull, 18}, {Species.Pelipper, 19}, {Species.Drowzee, 20}, {Species.Hypno, 21}, {Species.Makuhita, 22}, {Species.Hariyama, 23}, {Species.Crabrawler, 24},
         {Species.Crabominable, 25}, {Species.Zubat, 26}, {Species.Golbat, 27}, {Species.Crobat, 28}, {Species.Noibat, 29}, {Species.Noivern, 30}, {Species.Diglett, (31, 1)}, {Species.Dugtrio, (32, 1)}, {Species.Spearow, 33},

@@ -19,6 +19,8 @@ public class SortingBaseTests
     {
         Assert.Equal(["Pichu:0", "Raichu:1", "Grubbin:0", "Raichu:0"],
             Sort(Gen7Alola.GetSMSortFunctions(), Pk(Species.Raichu), Pk(Species.Pichu), Pk(Species.Raichu, 1), Pk(Species.Grubbin)));
+        Assert.Equal(["Pikipek:0", "Rattata:1", "Raticate:1", "Rattata:0", "Raticate:0"],
+            Sort(Gen7Alola.GetUSUMPoniSortFunctions(), Pk(Species.Raticate), Pk(Species.Rattata), Pk(Species.Raticate, 1), Pk(Species.Rattata, 1), Pk(Species.Pikipek)));
         Assert.Equal(["Psyduck:0", "Burmy:2", "Wormadam:0"],
             Sort(Gen4Sinnoh.GetDPSortFunctions(), Pk(Species.Wormadam), Pk(Species.Burmy, 2), Pk(Species.Psyduck)));
         Assert.Equal(["Sobble:0", "Meowth:0", "Meowth:2", "Meowth:1"],
