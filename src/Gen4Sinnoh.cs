@@ -184,7 +184,7 @@ internal class Gen4Sinnoh : SortingBase
     /// make the collection initializer's Add throw when the type initializer runs, so a species can
     /// appear in only one of the two lists.
     /// </summary>
-    private static readonly Dictionary<Species, PositionForms> Ptdex = new(DPDex)
+    private static readonly Dictionary<Species, PositionForms> PtDex = new(DPDex)
     {
         { Species.Rotom, (152, 0..5) },
         { Species.Gligar, 153 },
@@ -255,9 +255,9 @@ internal class Gen4Sinnoh : SortingBase
         GenerateSortingFunctions([DPDex]);
 
     /// <summary>
-    /// Returns sort keys for the second edition. Ptdex already holds every first-edition entry, so
+    /// Returns sort keys for the second edition. PtDex already holds every first-edition entry, so
     /// one table covers species 1 to 210.
     /// </summary>
     public static Func<PKM, IComparable>[] GetPtSortFunctions() =>
-        GenerateSortingFunctions([Ptdex]);
+        GenerateSortingFunctions([PtDex]);
 }
