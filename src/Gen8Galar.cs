@@ -23,7 +23,7 @@ class Gen8Galar : SortingBase
     /// <summary>
     /// returns the functions to generate sort keys for sorting the Crown Tundra Dex
     /// </summary>
-    public static Func<PKM, IComparable>[] GetCTDexSortFunction() => GenerateSortingFunctions([CrownTundraDex]);
+    public static Func<PKM, IComparable>[] GetCTDexSortFunctions() => GenerateSortingFunctions([CrownTundraDex]);
 
     /// <summary>
     /// returns the functions to generate sort keys for sorting the Galar, Isle of Armor and Crown Tundra Dex combined

@@ -38,7 +38,7 @@ public class SortingPlugin : IPlugin
             Submenu("Galar",
                 ("Galar", Gen8Galar.GetGalarDexSortFunctions),
                 ("Isle of Armor", Gen8Galar.GetIoADexSortFunctions),
-                ("Crown Tundra", Gen8Galar.GetCTDexSortFunction),
+                ("Crown Tundra", Gen8Galar.GetCTDexSortFunctions),
                 ("Galar, Isle of Armor and Crown Tundra", Gen8Galar.GetFullGalarDexSortFunctions)),
             Submenu("Paldea",
                 ("Paldea", Gen9Paldea.GetPaldeaSortFunctions),
