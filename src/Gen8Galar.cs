@@ -436,7 +436,7 @@ class Gen8Galar : SortingBase
 
     /// <summary>
     /// Expansion index, positions 1 to 211. Many species here also appear in GalarDex (for example
-    /// Skwovet at 25 there and 9 here, Blipbug at 10 and 14) with unrelated positions. Each table
+    /// Skwovet at 24 there and 9 here, Blipbug at 10 and 14) with unrelated positions. Each table
     /// must therefore stay self-contained: a species' position in one table implies nothing about
     /// its position in another. Form rules can also differ per table. Slowbro is restricted to form
     /// 2 and Slowpoke and Slowking to form 1, while Cramorant keeps the same 0..2 span as in
@@ -660,7 +660,7 @@ class Gen8Galar : SortingBase
 
     /// <summary>
     /// Second expansion index, positions 1 to 210. As with IsleOfArmorDex, it shares species with
-    /// both other tables under different positions. Skwovet, for example, is 25, 9 and 5 across the
+    /// both other tables under different positions. Skwovet, for example, is 24, 9 and 5 across the
     /// three tables. Form restrictions are per table too. Darmanitan is a bare 104 here but limited
     /// to forms 2..3 in GalarDex, and Darumaka is likewise bare here but form 1 there. A change to
     /// one table's form rule therefore does not carry over to the others. The rules about duplicate
